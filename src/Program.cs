@@ -1,0 +1,8 @@
+namespace WindowsApplication1 {
+    static class Program {
+        [System.STAThread]
+        static void Main() {
+            System.Windows.Forms.Application.Run(new Form1());
+        }
+    }
+}
